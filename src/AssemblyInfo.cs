@@ -1,0 +1,3 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion(Ocam.VersionInfo.AssemblyVersion)]
