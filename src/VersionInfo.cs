@@ -9,6 +9,6 @@ namespace Ocam
         /// Four-part form, major.minor.build.revision.
         /// </summary>
         internal const string AssemblyVersion = "6.8.0.0";
-        internal const string ShortVersion = "5.7.0";
+        internal const string ShortVersion = "6.8.0";
     }
 }
